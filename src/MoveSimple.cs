@@ -31,7 +31,7 @@ public class MoveSimple : MonoBehaviour
                 (Input.touchCount > 0) &&
                 (Input.GetTouch(0).phase == TouchPhase.Began);
             if (Input.touchCount > 0)
-                inputPosition = (Vector3)Input.GetTouch(0).position;
+                inputPosition = Input.GetTouch(0).position;
         }
         else
         {
